@@ -56,6 +56,16 @@ public class JobTests : IDisposable
     }
 
     [Fact]
+    public void Open_AResNumberThatFailsTheCheckKeepsThatSizeAtItsValueBefore()
+    {
+        var form = Open("-res 0 0 -window\n");
+        Assert.True(Find<CheckBox>(form, "window_checkBox").Checked);
+        Assert.Equal(640, Find<NumericUpDown>(form, "resX_numericUpDown").Value);
+        Assert.Equal(480, Find<NumericUpDown>(form, "resY_numericUpDown").Value);
+        form.Close();
+    }
+
+    [Fact]
     public void Ok_WritesOneOptionALineInSaveOrder_AndCloses()
     {
         var form = Open("-window\n");

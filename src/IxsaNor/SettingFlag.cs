@@ -192,7 +192,7 @@ namespace IxsaNor
             //データ型が一定でない変数--------
             string[] split_str = { " " };
             int tmp1, tmp2, i, j;
-            int res_x_tmp = 0, res_y_tmp = 0;
+            int res_x_tmp = res_x, res_y_tmp = res_y;
             //--------------------------------
 
             str = fileIO.loadFile("options.ini", split_str);
