@@ -351,61 +351,49 @@ namespace IxsaNor
             string[] str_arr;
             ArrayList al = new ArrayList();
 
-            string tmp;
             if (this.brightness_flg)
             {
-                tmp = "-brightness " + this.brightness;
-                al.Add(tmp);
+                al.Add("-brightness " + this.brightness);
             }
             if (this.luminosity_flg)
             {
-                tmp = "-luminosity " + this.luminosity;
-                al.Add(tmp);
+                al.Add("-luminosity " + this.luminosity);
             }
             if (this.window_flg)
             {
-                tmp = "-window";
-                al.Add(tmp);
+                al.Add("-window");
             }
             if (this.res_flg)
             {
-                tmp = "-res " + this.res_x + " " + res_y;
-                al.Add(tmp);
+                al.Add("-res " + this.res_x + " " + res_y);
             }
             if (this.noSound_flg)
             {
-                tmp = "-nosound";
-                al.Add(tmp);
+                al.Add("-nosound");
             }
             if (this.buttonReversed_flg)
             {
-                tmp = "-exchange";
-                al.Add(tmp);
+                al.Add("-exchange");
             }
             if (this.shipReverseFire_flg)
             {
-                tmp = "-firerear";
-                al.Add(tmp);
+                al.Add("-firerear");
             }
             if (this.shipTurnSpeed_flg)
             {
-                tmp = "-turnspeed " + this.shipTurnSpeed;
-                al.Add(tmp);
+                al.Add("-turnspeed " + this.shipTurnSpeed);
             }
             if (this.rotate_flg)
             {
-                tmp = "-rotatestick2 " + this.rotate;
-                al.Add(tmp);
+                al.Add("-rotatestick2 " + this.rotate);
             }
             if (this.reverse_flg)
             {
-                tmp = "-reversestick2";
-                al.Add(tmp);
+                al.Add("-reversestick2");
             }
             if (this.nowait_flg)
             {
-                tmp = "-nowait";
-                al.Add(tmp);
+                al.Add("-nowait");
             }
 
             str_arr = (string[])al.ToArray(typeof(string));
