@@ -165,10 +165,8 @@ namespace IxsaNor
 			// 4:3固定ならYを実行
 			if ( fixedRatio_flg == true )
 			{
-				int tmp = 0;
-
 				// Xから出した計算値
-				tmp = ( int )resX_numericUpDown.Value * 3 / 4;
+				int tmp = ( int )resX_numericUpDown.Value * 3 / 4;
 				if ( tmp < 1 ) { tmp = 1; } else if ( tmp > 9999 ) { tmp = 9999; }
 
 				// 一致してなければ変更
@@ -190,9 +188,7 @@ namespace IxsaNor
 			// 4:3固定ならXを実行
 			if ( fixedRatio_flg == true )
 			{
-				int tmp = 0;
-
-				tmp = ( int )resY_numericUpDown.Value * 4 / 3;
+				int tmp = ( int )resY_numericUpDown.Value * 4 / 3;
 				if ( tmp < 1 ) { tmp = 1; } else if ( tmp > 9999 ) { tmp = 9999; }
 				if ( resX_numericUpDown.Value != tmp )
 				{
@@ -211,8 +207,7 @@ namespace IxsaNor
 			this.setFlags();
 
 			// 書き込み実行
-			bool ret = false;
-			ret = flags.saveOption( 0, "" );
+			bool ret = flags.saveOption( 0, "" );
 			if ( ret == false )
 			{
 				MessageBox.Show( "ファイルの保存に失敗しました…。", "", MessageBoxButtons.OK, MessageBoxIcon.Warning );
@@ -240,8 +235,7 @@ namespace IxsaNor
 			if ( dlg.ShowDialog() == DialogResult.OK )
 			{
 				// 書き込み実行
-				bool ret = false;
-				ret = flags.saveOption( 1, dlg.FileName );
+				bool ret = flags.saveOption( 1, dlg.FileName );
 				if ( ret == false )
 				{
 					MessageBox.Show( "ファイルの保存に失敗しました…。", "", MessageBoxButtons.OK, MessageBoxIcon.Warning );

@@ -104,9 +104,7 @@ namespace IxsaNor
         /// <returns>成功すれば true を失敗すれば false を返します。</returns>
         public static bool saveFileBat(string filename, string[] str_arr)
         {
-            string str = "";
-
-            str = "gr.exe";
+            string str = "gr.exe";
             foreach (string str_tmp in str_arr)
             {
                 str += " ";
